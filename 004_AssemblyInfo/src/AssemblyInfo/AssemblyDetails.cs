@@ -9,13 +9,14 @@ namespace AssemblyInfo
         [MethodImpl(MethodImplOptions.NoInlining)]
         public AssemblyDetails(Assembly source)
         {
+            assembly = source;
         }
         public string ProductVersion
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return Attribute<AssemblyInformationalVersionAttribute>()?.InformationalVersion ?? "";
             }
         }
         public string Description
@@ -23,7 +24,7 @@ namespace AssemblyInfo
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return Attribute<AssemblyDescriptionAttribute>()?.Description ?? "";
             }
         }
         /// <summary>
@@ -34,7 +35,7 @@ namespace AssemblyInfo
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return assembly.GetName().Version;
             }
         }
         public string Company
@@ -42,7 +43,7 @@ namespace AssemblyInfo
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return Attribute<AssemblyCompanyAttribute>()?.Company ?? "";
             }
         }
         public string Copyright
@@ -50,8 +51,13 @@ namespace AssemblyInfo
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return Attribute<AssemblyCopyrightAttribute>()?.Copyright ?? "";
             }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        T Attribute<T>() where T : Attribute
+        {
+            return (T)System.Attribute.GetCustomAttribute(assembly, typeof(T));
         }
     }
 }

@@ -28,6 +28,22 @@ namespace Interop
         [MethodImpl(MethodImplOptions.NoInlining)]
         static void Main(string[] args)
         {
+            if (args.Length == 0)
+            {
+                AssemblyInfo.AssemblyDetails details = new AssemblyInfo.AssemblyDetails(typeof(WindowNative).Assembly);
+                Console.WriteLine(details.Description);
+                Console.WriteLine("Product version " + details.ProductVersion + ", assembly version " + details.AssemblyVersion);
+                Console.WriteLine(details.Company + " " + details.Copyright);
+                Console.WriteLine("Usage: WindowNative.exe \"<window title>\"");
+                return;
+            }
+            IntPtr handle = FindWindow(null, args[0]);
+            if (handle == IntPtr.Zero)
+            {
+                Console.WriteLine("No window titled \"" + args[0] + "\" was found.");
+                return;
+            }
+            SendMessage(handle, WmSysCommand, ScClose, 0);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WindowNative()
