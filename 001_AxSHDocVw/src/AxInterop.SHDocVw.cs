@@ -1,6 +1,7 @@
 namespace AxSHDocVw {
   using System;
   using System.Runtime.InteropServices;
+  using System.Windows.Forms;
 
   public class DWebBrowserEvents2_StatusTextChangeEvent {
     
@@ -433,6 +434,276 @@ namespace AxSHDocVw {
     {
       this.dwWindowStateFlags = dwWindowStateFlags;
       this.dwValidFlagsMask = dwValidFlagsMask;
+    }
+  }
+
+  /// <summary>
+  /// Hosts the system's web browser control. Each DWebBrowserEvents2 event of the control reaches
+  /// the host through AxWebBrowserEventMulticaster and is raised here as a .NET event.
+  /// </summary>
+  [AxHost.ClsidAttribute("{8856f961-340a-11d0-a96b-00c04fd705a2}")]
+  public class AxWebBrowser : AxHost {
+    
+    private AxWebBrowserEventMulticaster eventMulticaster;
+    
+    private AxHost.ConnectionPointCookie cookie;
+    
+    public AxWebBrowser() : base("8856f961-340a-11d0-a96b-00c04fd705a2") {
+    }
+    
+    public event DWebBrowserEvents2_StatusTextChangeEventHandler StatusTextChange;
+    public event DWebBrowserEvents2_ProgressChangeEventHandler ProgressChange;
+    public event DWebBrowserEvents2_CommandStateChangeEventHandler CommandStateChange;
+    public event System.EventHandler DownloadBegin;
+    public event System.EventHandler DownloadComplete;
+    public event DWebBrowserEvents2_TitleChangeEventHandler TitleChange;
+    public event DWebBrowserEvents2_PropertyChangeEventHandler PropertyChange;
+    public event DWebBrowserEvents2_BeforeNavigate2EventHandler BeforeNavigate2;
+    public event DWebBrowserEvents2_NewWindow2EventHandler NewWindow2;
+    public event DWebBrowserEvents2_NavigateComplete2EventHandler NavigateComplete2;
+    public event DWebBrowserEvents2_DocumentCompleteEventHandler DocumentComplete;
+    public event System.EventHandler OnQuit;
+    public event DWebBrowserEvents2_OnVisibleEventHandler OnVisible;
+    public event DWebBrowserEvents2_OnToolBarEventHandler OnToolBar;
+    public event DWebBrowserEvents2_OnMenuBarEventHandler OnMenuBar;
+    public event DWebBrowserEvents2_OnStatusBarEventHandler OnStatusBar;
+    public event DWebBrowserEvents2_OnFullScreenEventHandler OnFullScreen;
+    public event DWebBrowserEvents2_OnTheaterModeEventHandler OnTheaterMode;
+    public event DWebBrowserEvents2_WindowSetResizableEventHandler WindowSetResizable;
+    public event DWebBrowserEvents2_WindowSetLeftEventHandler WindowSetLeft;
+    public event DWebBrowserEvents2_WindowSetTopEventHandler WindowSetTop;
+    public event DWebBrowserEvents2_WindowSetWidthEventHandler WindowSetWidth;
+    public event DWebBrowserEvents2_WindowSetHeightEventHandler WindowSetHeight;
+    public event DWebBrowserEvents2_WindowClosingEventHandler WindowClosing;
+    public event DWebBrowserEvents2_ClientToHostWindowEventHandler ClientToHostWindow;
+    public event DWebBrowserEvents2_SetSecureLockIconEventHandler SetSecureLockIcon;
+    public event DWebBrowserEvents2_FileDownloadEventHandler FileDownload;
+    public event DWebBrowserEvents2_NavigateErrorEventHandler NavigateError;
+    public event DWebBrowserEvents2_PrintTemplateInstantiationEventHandler PrintTemplateInstantiation;
+    public event DWebBrowserEvents2_PrintTemplateTeardownEventHandler PrintTemplateTeardown;
+    public event DWebBrowserEvents2_UpdatePageStatusEventHandler UpdatePageStatus;
+    public event DWebBrowserEvents2_PrivacyImpactedStateChangeEventHandler PrivacyImpactedStateChange;
+    public event DWebBrowserEvents2_NewWindow3EventHandler NewWindow3;
+    public event DWebBrowserEvents2_SetPhishingFilterStatusEventHandler SetPhishingFilterStatus;
+    public event DWebBrowserEvents2_WindowStateChangedEventHandler WindowStateChanged;
+    
+    protected override void CreateSink() {
+      this.eventMulticaster = new AxWebBrowserEventMulticaster(this);
+      this.cookie = new AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(SHDocVw.DWebBrowserEvents2));
+    }
+    
+    protected override void DetachSink() {
+      this.cookie.Disconnect();
+    }
+    
+    internal void RaiseOnStatusTextChange(object sender, DWebBrowserEvents2_StatusTextChangeEvent e) {
+      if (this.StatusTextChange != null) {
+        this.StatusTextChange(sender, e);
+      }
+    }
+    
+    internal void RaiseOnProgressChange(object sender, DWebBrowserEvents2_ProgressChangeEvent e) {
+      if (this.ProgressChange != null) {
+        this.ProgressChange(sender, e);
+      }
+    }
+    
+    internal void RaiseOnCommandStateChange(object sender, DWebBrowserEvents2_CommandStateChangeEvent e) {
+      if (this.CommandStateChange != null) {
+        this.CommandStateChange(sender, e);
+      }
+    }
+    
+    internal void RaiseOnDownloadBegin(object sender, System.EventArgs e) {
+      if (this.DownloadBegin != null) {
+        this.DownloadBegin(sender, e);
+      }
+    }
+    
+    internal void RaiseOnDownloadComplete(object sender, System.EventArgs e) {
+      if (this.DownloadComplete != null) {
+        this.DownloadComplete(sender, e);
+      }
+    }
+    
+    internal void RaiseOnTitleChange(object sender, DWebBrowserEvents2_TitleChangeEvent e) {
+      if (this.TitleChange != null) {
+        this.TitleChange(sender, e);
+      }
+    }
+    
+    internal void RaiseOnPropertyChange(object sender, DWebBrowserEvents2_PropertyChangeEvent e) {
+      if (this.PropertyChange != null) {
+        this.PropertyChange(sender, e);
+      }
+    }
+    
+    internal void RaiseOnBeforeNavigate2(object sender, DWebBrowserEvents2_BeforeNavigate2Event e) {
+      if (this.BeforeNavigate2 != null) {
+        this.BeforeNavigate2(sender, e);
+      }
+    }
+    
+    internal void RaiseOnNewWindow2(object sender, DWebBrowserEvents2_NewWindow2Event e) {
+      if (this.NewWindow2 != null) {
+        this.NewWindow2(sender, e);
+      }
+    }
+    
+    internal void RaiseOnNavigateComplete2(object sender, DWebBrowserEvents2_NavigateComplete2Event e) {
+      if (this.NavigateComplete2 != null) {
+        this.NavigateComplete2(sender, e);
+      }
+    }
+    
+    internal void RaiseOnDocumentComplete(object sender, DWebBrowserEvents2_DocumentCompleteEvent e) {
+      if (this.DocumentComplete != null) {
+        this.DocumentComplete(sender, e);
+      }
+    }
+    
+    internal void RaiseOnQuit(object sender, System.EventArgs e) {
+      if (this.OnQuit != null) {
+        this.OnQuit(sender, e);
+      }
+    }
+    
+    internal void RaiseOnVisible(object sender, DWebBrowserEvents2_OnVisibleEvent e) {
+      if (this.OnVisible != null) {
+        this.OnVisible(sender, e);
+      }
+    }
+    
+    internal void RaiseOnToolBar(object sender, DWebBrowserEvents2_OnToolBarEvent e) {
+      if (this.OnToolBar != null) {
+        this.OnToolBar(sender, e);
+      }
+    }
+    
+    internal void RaiseOnMenuBar(object sender, DWebBrowserEvents2_OnMenuBarEvent e) {
+      if (this.OnMenuBar != null) {
+        this.OnMenuBar(sender, e);
+      }
+    }
+    
+    internal void RaiseOnStatusBar(object sender, DWebBrowserEvents2_OnStatusBarEvent e) {
+      if (this.OnStatusBar != null) {
+        this.OnStatusBar(sender, e);
+      }
+    }
+    
+    internal void RaiseOnFullScreen(object sender, DWebBrowserEvents2_OnFullScreenEvent e) {
+      if (this.OnFullScreen != null) {
+        this.OnFullScreen(sender, e);
+      }
+    }
+    
+    internal void RaiseOnTheaterMode(object sender, DWebBrowserEvents2_OnTheaterModeEvent e) {
+      if (this.OnTheaterMode != null) {
+        this.OnTheaterMode(sender, e);
+      }
+    }
+    
+    internal void RaiseOnWindowSetResizable(object sender, DWebBrowserEvents2_WindowSetResizableEvent e) {
+      if (this.WindowSetResizable != null) {
+        this.WindowSetResizable(sender, e);
+      }
+    }
+    
+    internal void RaiseOnWindowSetLeft(object sender, DWebBrowserEvents2_WindowSetLeftEvent e) {
+      if (this.WindowSetLeft != null) {
+        this.WindowSetLeft(sender, e);
+      }
+    }
+    
+    internal void RaiseOnWindowSetTop(object sender, DWebBrowserEvents2_WindowSetTopEvent e) {
+      if (this.WindowSetTop != null) {
+        this.WindowSetTop(sender, e);
+      }
+    }
+    
+    internal void RaiseOnWindowSetWidth(object sender, DWebBrowserEvents2_WindowSetWidthEvent e) {
+      if (this.WindowSetWidth != null) {
+        this.WindowSetWidth(sender, e);
+      }
+    }
+    
+    internal void RaiseOnWindowSetHeight(object sender, DWebBrowserEvents2_WindowSetHeightEvent e) {
+      if (this.WindowSetHeight != null) {
+        this.WindowSetHeight(sender, e);
+      }
+    }
+    
+    internal void RaiseOnWindowClosing(object sender, DWebBrowserEvents2_WindowClosingEvent e) {
+      if (this.WindowClosing != null) {
+        this.WindowClosing(sender, e);
+      }
+    }
+    
+    internal void RaiseOnClientToHostWindow(object sender, DWebBrowserEvents2_ClientToHostWindowEvent e) {
+      if (this.ClientToHostWindow != null) {
+        this.ClientToHostWindow(sender, e);
+      }
+    }
+    
+    internal void RaiseOnSetSecureLockIcon(object sender, DWebBrowserEvents2_SetSecureLockIconEvent e) {
+      if (this.SetSecureLockIcon != null) {
+        this.SetSecureLockIcon(sender, e);
+      }
+    }
+    
+    internal void RaiseOnFileDownload(object sender, DWebBrowserEvents2_FileDownloadEvent e) {
+      if (this.FileDownload != null) {
+        this.FileDownload(sender, e);
+      }
+    }
+    
+    internal void RaiseOnNavigateError(object sender, DWebBrowserEvents2_NavigateErrorEvent e) {
+      if (this.NavigateError != null) {
+        this.NavigateError(sender, e);
+      }
+    }
+    
+    internal void RaiseOnPrintTemplateInstantiation(object sender, DWebBrowserEvents2_PrintTemplateInstantiationEvent e) {
+      if (this.PrintTemplateInstantiation != null) {
+        this.PrintTemplateInstantiation(sender, e);
+      }
+    }
+    
+    internal void RaiseOnPrintTemplateTeardown(object sender, DWebBrowserEvents2_PrintTemplateTeardownEvent e) {
+      if (this.PrintTemplateTeardown != null) {
+        this.PrintTemplateTeardown(sender, e);
+      }
+    }
+    
+    internal void RaiseOnUpdatePageStatus(object sender, DWebBrowserEvents2_UpdatePageStatusEvent e) {
+      if (this.UpdatePageStatus != null) {
+        this.UpdatePageStatus(sender, e);
+      }
+    }
+    
+    internal void RaiseOnPrivacyImpactedStateChange(object sender, DWebBrowserEvents2_PrivacyImpactedStateChangeEvent e) {
+      if (this.PrivacyImpactedStateChange != null) {
+        this.PrivacyImpactedStateChange(sender, e);
+      }
+    }
+    
+    internal void RaiseOnNewWindow3(object sender, DWebBrowserEvents2_NewWindow3Event e) {
+      if (this.NewWindow3 != null) {
+        this.NewWindow3(sender, e);
+      }
+    }
+    
+    internal void RaiseOnSetPhishingFilterStatus(object sender, DWebBrowserEvents2_SetPhishingFilterStatusEvent e) {
+      if (this.SetPhishingFilterStatus != null) {
+        this.SetPhishingFilterStatus(sender, e);
+      }
+    }
+    
+    internal void RaiseOnWindowStateChanged(object sender, DWebBrowserEvents2_WindowStateChangedEvent e) {
+      if (this.WindowStateChanged != null) {
+        this.WindowStateChanged(sender, e);
+      }
     }
   }
 

@@ -35,7 +35,7 @@ namespace AxWBOCXLib
         /// frame. The same attribute is on every member of both classes.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public AxWbocx() : base((string) null)
+        public AxWbocx() : base("55d94814-5664-4d04-9804-74dd038d4ba3")
         {
         }
 
@@ -45,75 +45,85 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void EnableSpecialBackgroundSupport(int hWnd)
         {
+            this.Ocx("EnableSpecialBackgroundSupport").EnableSpecialBackgroundSupport(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void EnableMenuExpansion(int percent)
         {
+            this.Ocx("EnableMenuExpansion").EnableMenuExpansion(percent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void ForceBackgrounds(bool toggle)
         {
+            this.Ocx("ForceBackgrounds").ForceBackgrounds(toggle);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void UxThemeEmulation(bool toggle)
         {
+            this.Ocx("UxThemeEmulation").UxThemeEmulation(toggle);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SkinAllThreads()
         {
+            this.Ocx("SkinAllThreads").SkinAllThreads();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int SetWindowTheme(int hWnd, int themehandle)
         {
-            return 0;
+            return this.Ocx("SetWindowTheme").SetWindowTheme(hWnd, themehandle);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void ForceSystemColours(bool value)
         {
+            this.Ocx("ForceSystemColours").ForceSystemColours(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int AnimateWindow(int m_hWnd, int dwTime, int flags)
         {
-            return 0;
+            return this.Ocx("AnimateWindow").AnimateWindow(m_hWnd, dwTime, flags);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int ToggleRegionMode(bool mode)
         {
-            return 0;
+            return this.Ocx("ToggleRegionMode").ToggleRegionMode(mode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetWB4FileDirectory(string path)
         {
+            this.Ocx("SetWB4FileDirectory").SetWB4FileDirectory(path);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void StrictThreadManagement(bool toggle)
         {
+            this.Ocx("StrictThreadManagement").StrictThreadManagement(toggle);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SkinMenuBarsWithoutCaptions()
         {
+            this.Ocx("SkinMenuBarsWithoutCaptions").SkinMenuBarsWithoutCaptions();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SkinAllThreadsOff()
         {
+            this.Ocx("SkinAllThreadsOff").SkinAllThreadsOff();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int SetVersionExpected(int version)
         {
-            return 0;
+            return this.Ocx("SetVersionExpected").SetVersionExpected(version);
         }
 
         /// <summary>
@@ -122,7 +132,7 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int GetWindowRect(int h, ref int r)
         {
-            return 0;
+            return this.Ocx("GetWindowRect").GetWindowRect(h, ref r);
         }
 
         /// <summary>
@@ -131,140 +141,151 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int SetAbsoluteRect(int h, ref int r)
         {
-            return 0;
+            return this.Ocx("SetAbsoluteRect").SetAbsoluteRect(h, ref r);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int SetSkinningMode(int mode)
         {
-            return 0;
+            return this.Ocx("SetSkinningMode").SetSkinningMode(mode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int PreventFontOverride(int hWnd)
         {
-            return 0;
+            return this.Ocx("PreventFontOverride").PreventFontOverride(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int SetDialogLayout(int hWnd, string layoutName)
         {
-            return 0;
+            return this.Ocx("SetDialogLayout").SetDialogLayout(hWnd, layoutName);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int RemoveDialogLayout(int hWnd)
         {
-            return 0;
+            return this.Ocx("RemoveDialogLayout").RemoveDialogLayout(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int AddExcludedHwndAndChildren(int hWnd)
         {
-            return 0;
+            return this.Ocx("AddExcludedHwndAndChildren").AddExcludedHwndAndChildren(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int GetFontForObject(int type)
         {
-            return 0;
+            return this.Ocx("GetFontForObject").GetFontForObject(type);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int GetColourForObject(int type, short state)
         {
-            return 0;
+            return this.Ocx("GetColourForObject").GetColourForObject(type, state);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int GetFontForObjectEx(int type, short state)
         {
-            return 0;
+            return this.Ocx("GetFontForObjectEx").GetFontForObjectEx(type, state);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int GetWindowRectValue(int hWnd, int index)
         {
-            return 0;
+            return this.Ocx("GetWindowRectValue").GetWindowRectValue(hWnd, index);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int RemoveAdditionalThread(int hWnd)
         {
-            return 0;
+            return this.Ocx("RemoveAdditionalThread").RemoveAdditionalThread(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int SetSpecialFrameMode(int hWnd, bool mode)
         {
-            return 0;
+            return this.Ocx("SetSpecialFrameMode").SetSpecialFrameMode(hWnd, mode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void AboutBox()
         {
+            this.Ocx("AboutBox").AboutBox();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void AddExcludeHwnd(int hWnd)
         {
+            this.Ocx("AddExcludeHwnd").AddExcludeHwnd(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void AddIncludeList(int hWnd)
         {
+            this.Ocx("AddIncludeList").AddIncludeList(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void DebugMode(bool value)
         {
+            this.Ocx("DebugMode").DebugMode(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void DetachWindow(int hWnd)
         {
+            this.Ocx("DetachWindow").DetachWindow(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void DoMessageBox(bool value)
         {
+            this.Ocx("DoMessageBox").DoMessageBox(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void DoWindow(int hWnd)
         {
+            this.Ocx("DoWindow").DoWindow(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual bool InitWB()
         {
-            return false;
+            return this.Ocx("InitWB").InitWB();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual short LoadUIS(string filename)
         {
-            return 0;
+            return this.Ocx("LoadUIS").LoadUIS(filename);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void RefreshWindow(int hWnd)
         {
+            this.Ocx("RefreshWindow").RefreshWindow(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void ReloadUIS()
         {
+            this.Ocx("ReloadUIS").ReloadUIS();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void RemoveExcludeHwnd(int hWnd)
         {
+            this.Ocx("RemoveExcludeHwnd").RemoveExcludeHwnd(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void RemoveIncludeList(int hWnd)
         {
+            this.Ocx("RemoveIncludeList").RemoveIncludeList(hWnd);
         }
 
         /// <summary>
@@ -273,36 +294,43 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetIncludeorExcludeMode(short mode)
         {
+            this.Ocx("SetIncludeorExcludeMode").SetIncludeorExcludeMode(mode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetRootPath(short mode)
         {
+            this.Ocx("SetRootPath").SetRootPath(mode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetRootPathStr(string path)
         {
+            this.Ocx("SetRootPathStr").SetRootPathStr(path);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void UndoWB()
         {
+            this.Ocx("UndoWB").UndoWB();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void GetRealWindowRect(int hWnd, ref int r)
         {
+            this.Ocx("GetRealWindowRect").GetRealWindowRect(hWnd, ref r);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetWbHelp2Loc(string location)
         {
+            this.Ocx("SetWbHelp2Loc").SetWbHelp2Loc(location);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetMenuSkinProp(bool on)
         {
+            this.Ocx("SetMenuSkinProp").SetMenuSkinProp(on);
         }
 
         /// <summary>
@@ -312,100 +340,109 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual short LoadSecondarySkin(string skinname, short index)
         {
-            return 0;
+            return this.Ocx("LoadSecondarySkin").LoadSecondarySkin(skinname, index);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual short DestroySecondarySkin(short index)
         {
-            return 0;
+            return this.Ocx("DestroySecondarySkin").DestroySecondarySkin(index);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual short AddPerWindowSkin(short index, int hWnd)
         {
-            return 0;
+            return this.Ocx("AddPerWindowSkin").AddPerWindowSkin(index, hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int RemovePerWindowSkin(int hWnd)
         {
-            return 0;
+            return this.Ocx("RemovePerWindowSkin").RemovePerWindowSkin(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void ExcludeExplorerBack(int hWnd)
         {
+            this.Ocx("ExcludeExplorerBack").ExcludeExplorerBack(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetDllHandle(int handle)
         {
+            this.Ocx("SetDllHandle").SetDllHandle(handle);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetStretchMode(bool mode)
         {
+            this.Ocx("SetStretchMode").SetStretchMode(mode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void EnableBansheeFix(bool setting)
         {
+            this.Ocx("EnableBansheeFix").EnableBansheeFix(setting);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int AddAdditionalThread(int hWnd)
         {
-            return 0;
+            return this.Ocx("AddAdditionalThread").AddAdditionalThread(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int SupportMultiThread()
         {
-            return 0;
+            return this.Ocx("SupportMultiThread").SupportMultiThread();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void EnableStatusSkin()
         {
+            this.Ocx("EnableStatusSkin").EnableStatusSkin();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void ShowPreview(string skinname)
         {
+            this.Ocx("ShowPreview").ShowPreview(skinname);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual bool QueryRollState(int hWnd)
         {
-            return false;
+            return this.Ocx("QueryRollState").QueryRollState(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetWindowRollState(int hWnd, short state)
         {
+            this.Ocx("SetWindowRollState").SetWindowRollState(hWnd, state);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual bool QueryAOTState(int hWnd)
         {
-            return false;
+            return this.Ocx("QueryAOTState").QueryAOTState(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetAOTState(int hWnd, short state)
         {
+            this.Ocx("SetAOTState").SetAOTState(hWnd, state);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual short LoadSecondarySkin2(string skinname, short index)
         {
-            return 0;
+            return this.Ocx("LoadSecondarySkin2").LoadSecondarySkin2(skinname, index);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void DisableWB2Features(short mode)
         {
+            this.Ocx("DisableWB2Features").DisableWB2Features(mode);
         }
 
         /// <summary>
@@ -414,7 +451,7 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual bool DrawSkinnedItem(ref int rect, short imgNo, short item, int hdc, int hdc2)
         {
-            return false;
+            return this.Ocx("DrawSkinnedItem").DrawSkinnedItem(ref rect, imgNo, item, hdc, hdc2);
         }
 
         /// <summary>
@@ -424,54 +461,55 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void DrawWindowFrame(int hwndtoclone, int winstyleofwindow, int exstyleofwindow, short state, ref int rect, int hdc)
         {
+            this.Ocx("DrawWindowFrame").DrawWindowFrame(hwndtoclone, winstyleofwindow, exstyleofwindow, state, ref rect, hdc);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int GetSysColor(short nIndex)
         {
-            return 0;
+            return this.Ocx("GetSysColor").GetSysColor(nIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int StartSkinning()
         {
-            return 0;
+            return this.Ocx("StartSkinning").StartSkinning();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int ReloadUISEx()
         {
-            return 0;
+            return this.Ocx("ReloadUISEx").ReloadUISEx();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int AddExcludeHwndEx(int hWnd)
         {
-            return 0;
+            return this.Ocx("AddExcludeHwndEx").AddExcludeHwndEx(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int AddIncludeListEx(int hWnd)
         {
-            return 0;
+            return this.Ocx("AddIncludeListEx").AddIncludeListEx(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int ExcludeExplorerBackEx(int hWnd)
         {
-            return 0;
+            return this.Ocx("ExcludeExplorerBackEx").ExcludeExplorerBackEx(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int GetRealWindowRectEx(int hWnd, ref int r)
         {
-            return 0;
+            return this.Ocx("GetRealWindowRectEx").GetRealWindowRectEx(hWnd, ref r);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int StopSkinning()
         {
-            return 0;
+            return this.Ocx("StopSkinning").StopSkinning();
         }
 
         /// <summary>
@@ -481,37 +519,43 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int DrawSkinnedItemEx(int index, ref int rect, short imgNo, short item, int hdc, int hdc2)
         {
-            return 0;
+            return this.Ocx("DrawSkinnedItemEx").DrawSkinnedItemEx(index, ref rect, imgNo, item, hdc, hdc2);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetFocusMode(bool mode)
         {
+            this.Ocx("SetFocusMode").SetFocusMode(mode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetToolWindowMode(bool mode)
         {
+            this.Ocx("SetToolWindowMode").SetToolWindowMode(mode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetGamma(float gamma)
         {
+            this.Ocx("SetGamma").SetGamma(gamma);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void EnableColouring(bool mode)
         {
+            this.Ocx("EnableColouring").EnableColouring(mode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetColourValues(short blend, short red, short green, short blue)
         {
+            this.Ocx("SetColourValues").SetColourValues(blend, red, green, blue);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void PreventBackgroundSkinning(int hWnd)
         {
+            this.Ocx("PreventBackgroundSkinning").PreventBackgroundSkinning(hWnd);
         }
 
         /// <summary>
@@ -521,7 +565,7 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int DrawSkinnedItemExSafe(int index, int left, int top, int right, int bottom, short imgNo, short item, int hdc, int hdc2)
         {
-            return 0;
+            return this.Ocx("DrawSkinnedItemExSafe").DrawSkinnedItemExSafe(index, left, top, right, bottom, imgNo, item, hdc, hdc2);
         }
 
         /// <summary>
@@ -531,11 +575,13 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void DrawWindowFrameSafe(int hwndtoclone, int winstyleofwindow, int exstyleofwindow, int state, int left, int top, int right, int bottom, int hdc)
         {
+            this.Ocx("DrawWindowFrameSafe").DrawWindowFrameSafe(hwndtoclone, winstyleofwindow, exstyleofwindow, state, left, top, right, bottom, hdc);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetUnicode(bool unicode)
         {
+            this.Ocx("SetUnicode").SetUnicode(unicode);
         }
 
         /// <summary>
@@ -545,12 +591,13 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual int GetThemeHandle(string sectionName)
         {
-            return 0;
+            return this.Ocx("GetThemeHandle").GetThemeHandle(sectionName);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void CloseThemeHandle(int handle)
         {
+            this.Ocx("CloseThemeHandle").CloseThemeHandle(handle);
         }
 
         /// <summary>
@@ -559,22 +606,25 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual bool DrawThemePart(int handle, int x, int y, int width, int height, int frame, int dC, string caption)
         {
-            return false;
+            return this.Ocx("DrawThemePart").DrawThemePart(handle, x, y, width, height, frame, dC, caption);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void PreviewSkinToDC(string skin, int dC, int width, int height)
         {
+            this.Ocx("PreviewSkinToDC").PreviewSkinToDC(skin, dC, width, height);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void UseToolbarBackground(int hWnd)
         {
+            this.Ocx("UseToolbarBackground").UseToolbarBackground(hWnd);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SetColourMode(bool mode)
         {
+            this.Ocx("SetColourMode").SetColourMode(mode);
         }
 
         /// <summary>
@@ -583,6 +633,8 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void CreateSink()
         {
+            this.eventMulticaster = new AxWbocxEventMulticaster(this);
+            this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(WBOCXLib._DWbocxEvents));
         }
 
         /// <summary>
@@ -591,6 +643,7 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void DetachSink()
         {
+            this.cookie.Disconnect();
         }
 
         /// <summary>
@@ -600,6 +653,21 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void AttachInterfaces()
         {
+            this.ocx = (WBOCXLib._DWbocx) this.GetOcx();
+        }
+
+        /// <summary>
+        /// Every method calls the control through this, so a call made before the control exists
+        /// throws, naming the method.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private WBOCXLib._DWbocx Ocx(string method)
+        {
+            if (this.ocx == null)
+            {
+                throw new AxHost.InvalidActiveXStateException(method, AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            return this.ocx;
         }
     }
 
@@ -619,6 +687,7 @@ namespace AxWBOCXLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public AxWbocxEventMulticaster(AxWbocx parent)
         {
+            this.parent = parent;
         }
     }
 }
