@@ -26,6 +26,30 @@ namespace ZalroLia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Enumerate();
+
+        public virtual extern event _IIZDevEnumEvents_AlphaLayoutChangedEventHandler AlphaLayoutChanged;
+
+        public virtual extern event _IIZDevEnumEvents_AlphaUserEventEventHandler AlphaUserEvent;
+
+        public virtual extern event _IIZDevEnumEvents_AlphaNewDeviceEventHandler AlphaNewDevice;
+
+        public virtual extern event _IIZDevEnumEvents_AlphaDeviceRemovedEventHandler AlphaDeviceRemoved;
+
+        public virtual extern event _IIZDevEnumEvents_ZBoardCoverChangedEventHandler ZBoardCoverChanged;
+
+        public virtual extern event _IIZDevEnumEvents_HotkeyPressedEventHandler HotkeyPressed;
+
+        public virtual extern event _IIZDevEnumEvents_AlphaHookEventHandler AlphaHook;
+    }
+
+    /// <summary>
+    /// The coclass interface: new IZDevEnum() creates an IZDevEnumClass.
+    /// </summary>
+    [Guid("70AC4501-DD91-4AB3-8E67-2C57925EDE85")]
+    [CoClass(typeof(IZDevEnumClass))]
+    [ComImport()]
+    public interface IZDevEnum : IIZDevEnum, _IIZDevEnumEvents_Event
+    {
     }
 
     [Guid("EBC91AA4-2AF1-4881-81B7-440E0FAA3D52")]
@@ -85,6 +109,24 @@ namespace ZalroLia
 
     [ComVisible(false)]
     public delegate void _IIZDevEnumEvents_AlphaHookEventHandler([In] int Key, [In] bool HotKey);
+
+    /// <summary>
+    /// The .NET events of _IIZDevEnumEvents. The runtime hands adding and removing a handler to
+    /// _IIZDevEnumEvents_EventProvider, which advises the enumerator's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_IIZDevEnumEvents), typeof(_IIZDevEnumEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IIZDevEnumEvents_Event
+    {
+        event _IIZDevEnumEvents_AlphaLayoutChangedEventHandler AlphaLayoutChanged;
+        event _IIZDevEnumEvents_AlphaUserEventEventHandler AlphaUserEvent;
+        event _IIZDevEnumEvents_AlphaNewDeviceEventHandler AlphaNewDevice;
+        event _IIZDevEnumEvents_AlphaDeviceRemovedEventHandler AlphaDeviceRemoved;
+        event _IIZDevEnumEvents_ZBoardCoverChangedEventHandler ZBoardCoverChanged;
+        event _IIZDevEnumEvents_HotkeyPressedEventHandler HotkeyPressed;
+        event _IIZDevEnumEvents_AlphaHookEventHandler AlphaHook;
+    }
 
     /// <summary>
     /// This event interface is not a source of IZDevEnumClass, so its events are not raised through

@@ -2,8 +2,10 @@ namespace ZalroLia
 {
     using System;
     using System.Collections;
+    using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// Dual, dispatchable collection of keyboard devices. DispId -4 is the standard DISPID_NEWENUM,
@@ -184,6 +186,105 @@ namespace ZalroLia
             if (this.m_AlphaHookDelegate != null)
             {
                 this.m_AlphaHookDelegate(index, hooked);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Made by the runtime on the enumerator object when a handler is added to one of its events.
+    /// Each handler gets a sink helper of its own, advised on the enumerator's _IIZDevEnumEvents
+    /// connection point; removing the handler unadvises that helper with its cookie.
+    /// </summary>
+    internal sealed class _IIZDevEnumEvents_EventProvider : _IIZDevEnumEvents_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private List<_IIZDevEnumEvents_SinkHelper> m_aEventSinkHelpers;
+
+        public _IIZDevEnumEvents_EventProvider(object startingPoint)
+        {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) startingPoint;
+        }
+
+        private void Advise(_IIZDevEnumEvents_SinkHelper helper)
+        {
+            if (this.m_ConnectionPoint == null)
+            {
+                Guid riid = typeof(_IIZDevEnumEvents).GUID;
+                this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
+                this.m_aEventSinkHelpers = new List<_IIZDevEnumEvents_SinkHelper>();
+            }
+            this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+            this.m_aEventSinkHelpers.Add(helper);
+        }
+
+        /// <summary>
+        /// Unadvises the first helper that holds the handler; the connection point is released with
+        /// the last one.
+        /// </summary>
+        private void Unadvise(Predicate<_IIZDevEnumEvents_SinkHelper> holdsHandler)
+        {
+            int index = this.m_aEventSinkHelpers == null ? -1 : this.m_aEventSinkHelpers.FindIndex(holdsHandler);
+            if (index < 0)
+            {
+                return;
+            }
+            this.m_ConnectionPoint.Unadvise(this.m_aEventSinkHelpers[index].m_dwCookie);
+            this.m_aEventSinkHelpers.RemoveAt(index);
+            if (this.m_aEventSinkHelpers.Count == 0)
+            {
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
+        }
+
+        public event _IIZDevEnumEvents_AlphaLayoutChangedEventHandler AlphaLayoutChanged
+        {
+            add { this.Advise(new _IIZDevEnumEvents_SinkHelper { m_AlphaLayoutChangedDelegate = value }); }
+            remove { this.Unadvise(helper => value.Equals(helper.m_AlphaLayoutChangedDelegate)); }
+        }
+
+        public event _IIZDevEnumEvents_AlphaUserEventEventHandler AlphaUserEvent
+        {
+            add { this.Advise(new _IIZDevEnumEvents_SinkHelper { m_AlphaUserEventDelegate = value }); }
+            remove { this.Unadvise(helper => value.Equals(helper.m_AlphaUserEventDelegate)); }
+        }
+
+        public event _IIZDevEnumEvents_AlphaNewDeviceEventHandler AlphaNewDevice
+        {
+            add { this.Advise(new _IIZDevEnumEvents_SinkHelper { m_AlphaNewDeviceDelegate = value }); }
+            remove { this.Unadvise(helper => value.Equals(helper.m_AlphaNewDeviceDelegate)); }
+        }
+
+        public event _IIZDevEnumEvents_AlphaDeviceRemovedEventHandler AlphaDeviceRemoved
+        {
+            add { this.Advise(new _IIZDevEnumEvents_SinkHelper { m_AlphaDeviceRemovedDelegate = value }); }
+            remove { this.Unadvise(helper => value.Equals(helper.m_AlphaDeviceRemovedDelegate)); }
+        }
+
+        public event _IIZDevEnumEvents_ZBoardCoverChangedEventHandler ZBoardCoverChanged
+        {
+            add { this.Advise(new _IIZDevEnumEvents_SinkHelper { m_ZBoardCoverChangedDelegate = value }); }
+            remove { this.Unadvise(helper => value.Equals(helper.m_ZBoardCoverChangedDelegate)); }
+        }
+
+        public event _IIZDevEnumEvents_HotkeyPressedEventHandler HotkeyPressed
+        {
+            add { this.Advise(new _IIZDevEnumEvents_SinkHelper { m_HotkeyPressedDelegate = value }); }
+            remove { this.Unadvise(helper => value.Equals(helper.m_HotkeyPressedDelegate)); }
+        }
+
+        public event _IIZDevEnumEvents_AlphaHookEventHandler AlphaHook
+        {
+            add { this.Advise(new _IIZDevEnumEvents_SinkHelper { m_AlphaHookDelegate = value }); }
+            remove { this.Unadvise(helper => value.Equals(helper.m_AlphaHookDelegate)); }
+        }
+
+        public void Dispose()
+        {
+            while (this.m_aEventSinkHelpers != null)
+            {
+                this.Unadvise(helper => true);
             }
         }
     }
