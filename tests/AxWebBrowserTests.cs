@@ -30,4 +30,23 @@ public class AxWebBrowserTests
         events.ClientToHostWindow(ref cX, ref cY);
         Assert.Equal(new[] { 640, 300 }, new[] { cX, cY });
     }
+
+    [Fact]
+    public void ANewWindowHandlerCanHandTheBrowserItsOwnHost()
+    {
+        var browser = new AxWebBrowser();
+        DWebBrowserEvents2 events = new AxWebBrowserEventMulticaster(browser);
+        object host = new object();
+        browser.NewWindow2 += (sender, e) => e.ppDisp = host;
+        browser.NewWindow3 += (sender, e) => e.ppDisp = host;
+
+        object ppDisp = null;
+        bool cancel = false;
+        events.NewWindow2(ref ppDisp, ref cancel);
+        Assert.Same(host, ppDisp);
+
+        ppDisp = null;
+        events.NewWindow3(ref ppDisp, ref cancel, 0, "http://localhost/", "http://localhost/popup");
+        Assert.Same(host, ppDisp);
+    }
 }

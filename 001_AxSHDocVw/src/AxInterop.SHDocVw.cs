@@ -101,7 +101,7 @@ namespace AxSHDocVw {
   }
 
   /// <summary>
-  /// cancel is the only field whose value the multicaster passes back to the browser.
+  /// The multicaster passes ppDisp and cancel back to the browser.
   /// </summary>
   public class DWebBrowserEvents2_NewWindow2Event {
     
@@ -385,8 +385,8 @@ namespace AxSHDocVw {
   }
 
   /// <summary>
-  /// Of these fields, only cancel is copied back to the browser. dwFlags, bstrUrlContext and
-  /// bstrUrl are passed by value and are for reading only.
+  /// Of these fields, ppDisp and cancel are copied back to the browser. dwFlags, bstrUrlContext
+  /// and bstrUrl are passed by value and are for reading only.
   /// </summary>
   public class DWebBrowserEvents2_NewWindow3Event {
     
@@ -788,8 +788,8 @@ namespace AxSHDocVw {
     public virtual void NewWindow2(ref object ppDisp, ref bool cancel) {
       DWebBrowserEvents2_NewWindow2Event e = new DWebBrowserEvents2_NewWindow2Event(ppDisp, cancel);
       parent.RaiseOnNewWindow2(this, e);
-      // Only the cancel decision is written back. e.ppDisp is not copied into the ref ppDisp, so a
-      // handler that replaces e.ppDisp does not change the object the browser receives.
+      // A handler that replaces e.ppDisp hands the browser the object that hosts the new window.
+      ppDisp = e.ppDisp;
       cancel = e.cancel;
     }
 
@@ -934,8 +934,8 @@ namespace AxSHDocVw {
     public virtual void NewWindow3(ref object ppDisp, ref bool cancel, uint dwFlags, string bstrUrlContext, string bstrUrl) {
       DWebBrowserEvents2_NewWindow3Event e = new DWebBrowserEvents2_NewWindow3Event(ppDisp, cancel, dwFlags, bstrUrlContext, bstrUrl);
       parent.RaiseOnNewWindow3(this, e);
-      // As in NewWindow2, only cancel flows back to the browser. ppDisp keeps the value it had on
-      // entry, whatever a handler puts in e.ppDisp.
+      // As in NewWindow2, ppDisp and cancel flow back to the browser.
+      ppDisp = e.ppDisp;
       cancel = e.cancel;
     }
 
