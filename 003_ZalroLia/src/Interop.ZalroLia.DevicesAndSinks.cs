@@ -11,7 +11,7 @@ namespace ZalroLia
     /// Dual, dispatchable collection of keyboard devices. DispId -4 is the standard DISPID_NEWENUM,
     /// so foreach over this interface walks the items through an IEnumVARIANT.
     /// </summary>
-    [ComImport, Guid("599B971A-ACBD-47B2-A763-EFF4D2945495"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("599B971A-ACBD-47B2-A763-EFF4D2945495"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IAlphas : IEnumerable
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace ZalroLia
     /// One attached keyboard. Every member is dispatched by its DispId, so the DispIds must stay
     /// unchanged for late-bound callers.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("7C82EA79-8DF8-4B7F-854C-B9940A1D2812")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("7C82EA79-8DF8-4B7F-854C-B9940A1D2812")]
     public interface IAlpha
     {
         [DispId(1)]
