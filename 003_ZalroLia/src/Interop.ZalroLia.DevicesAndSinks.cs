@@ -137,11 +137,11 @@ namespace ZalroLia
             }
         }
 
-        public void AlphaLayoutChanged(int physicalIndex, int layout)
+        public void AlphaLayoutChanged(int index, int newLayout)
         {
             if (this.m_AlphaLayoutChangedDelegate != null)
             {
-                this.m_AlphaLayoutChangedDelegate(physicalIndex, layout);
+                this.m_AlphaLayoutChangedDelegate(index, newLayout);
             }
         }
 
@@ -153,19 +153,19 @@ namespace ZalroLia
             }
         }
 
-        public void AlphaUserEvent(int physicalIndex, int layout, int keyID)
+        public void AlphaUserEvent(int index, int isKeyPressed, int code)
         {
             if (this.m_AlphaUserEventDelegate != null)
             {
-                this.m_AlphaUserEventDelegate(physicalIndex, layout, keyID);
+                this.m_AlphaUserEventDelegate(index, isKeyPressed, code);
             }
         }
 
-        public void HotkeyPressed(int KeyCode, int ScanCode)
+        public void HotkeyPressed(int index, int hotKey)
         {
             if (this.m_HotkeyPressedDelegate != null)
             {
-                this.m_HotkeyPressedDelegate(KeyCode, ScanCode);
+                this.m_HotkeyPressedDelegate(index, hotKey);
             }
         }
 
@@ -173,19 +173,19 @@ namespace ZalroLia
         /// The BStr marshalling matches the string type the event source passes. A null BSTR
         /// arrives as a null string, which is passed to the delegate unchanged.
         /// </summary>
-        public void ZBoardCoverChanged(int index, [MarshalAs(UnmanagedType.BStr)] string phoneID)
+        public void ZBoardCoverChanged(int index, [MarshalAs(UnmanagedType.BStr)] string coverID)
         {
             if (this.m_ZBoardCoverChangedDelegate != null)
             {
-                this.m_ZBoardCoverChangedDelegate(index, phoneID);
+                this.m_ZBoardCoverChangedDelegate(index, coverID);
             }
         }
 
-        public void AlphaHook(int index, bool hooked)
+        public void AlphaHook(int key, bool hotKey)
         {
             if (this.m_AlphaHookDelegate != null)
             {
-                this.m_AlphaHookDelegate(index, hooked);
+                this.m_AlphaHookDelegate(key, hotKey);
             }
         }
     }
